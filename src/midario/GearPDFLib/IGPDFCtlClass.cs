@@ -19,8 +19,10 @@ namespace GearPDFLib
 		public virtual extern event _IIGPDFCtlEvents_KeyUpEventHandler KeyUp;
 		public virtual extern event _IIGPDFCtlEvents_ClickEventHandler Click;
 		public virtual extern event _IIGPDFCtlEvents_DblClickEventHandler DblClick;
-		public virtual extern event _IIGPDFCtlEvents_ReadStreamEventHandler ReadStream;
-		public virtual extern event _IIGPDFCtlEvents_WriteStreamEventHandler WriteStream;
+		public virtual extern event _IIGPDFCtlEvents_StreamReadEventHandler StreamRead;
+		public virtual extern event _IIGPDFCtlEvents_StreamWriteEventHandler StreamWrite;
+		public virtual extern event _IIGPDFCtlEvents_ClipEnumerateEventHandler ClipEnumerate;
+		public virtual extern event _IIGPDFCtlEvents_SysFontEnumerateEventHandler SysFontEnumerate;
 		public virtual extern event _IIGPDFCtlEvents_FilePutPageContentEventHandler FilePutPageContent;
 		public virtual extern event _IIGPDFCtlEvents_AuthorizationEventHandler Authorization;
 
