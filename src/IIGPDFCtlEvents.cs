@@ -50,7 +50,12 @@ namespace GearPDFLib
 
 	internal sealed partial class _IIGPDFCtlEvents_EventProvider
 	{
-		public void Finalize()
+		~_IIGPDFCtlEvents_EventProvider()
+		{
+			ReleaseConnectionPoint();
+		}
+
+		private void ReleaseConnectionPoint()
 		{
 			System.Threading.Monitor.Enter(this);
 			try

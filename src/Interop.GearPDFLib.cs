@@ -363,7 +363,7 @@ namespace GearPDFLib
 
 		public void Dispose()
 		{
-			this.Finalize();
+			this.ReleaseConnectionPoint();
 			GC.SuppressFinalize(this);
 			return ;
 		}

@@ -3,6 +3,7 @@ namespace GearPDFLib.Tests
 	using System;
 	using System.Collections.Generic;
 	using System.Reflection;
+	using System.Runtime.CompilerServices;
 	using System.Runtime.InteropServices;
 	using System.Runtime.InteropServices.ComTypes;
 	using GearPDFLib.Stubs;
@@ -18,8 +19,7 @@ namespace GearPDFLib.Tests
 		{
 			Guid iid = typeof(_IIGPDFCtlEvents).GUID;
 			ConnectionPointContainer container = new ConnectionPointContainer(iid);
-			Type providerType = typeof(_IIGPDFCtlEvents_Event).GetCustomAttribute<ComEventInterfaceAttribute>().EventProvider;
-			_IIGPDFCtlEvents_Event control = (_IIGPDFCtlEvents_Event)Activator.CreateInstance(providerType, container);
+			_IIGPDFCtlEvents_Event control = CreateControl(container);
 			IConnectionPoint found;
 			container.FindConnectionPoint(ref iid, out found);
 			ConnectionPoint point = (ConnectionPoint)found;
@@ -51,6 +51,32 @@ namespace GearPDFLib.Tests
 
 			((IDisposable)control).Dispose();
 			Assert.Empty(point.Sinks);
+		}
+
+		[Fact]
+		public void AControlCollectedWithoutDisposeUnadvisesItsSinks()
+		{
+			Guid iid = typeof(_IIGPDFCtlEvents).GUID;
+			ConnectionPointContainer container = new ConnectionPointContainer(iid);
+			IConnectionPoint found;
+			container.FindConnectionPoint(ref iid, out found);
+			HookAndDrop(container);
+			Assert.Single(((ConnectionPoint)found).Sinks);
+			GC.Collect();
+			GC.WaitForPendingFinalizers();
+			Assert.Empty(((ConnectionPoint)found).Sinks);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private static void HookAndDrop(ConnectionPointContainer container)
+		{
+			CreateControl(container).Authorization += p => { };
+		}
+
+		private static _IIGPDFCtlEvents_Event CreateControl(ConnectionPointContainer container)
+		{
+			Type providerType = typeof(_IIGPDFCtlEvents_Event).GetCustomAttribute<ComEventInterfaceAttribute>().EventProvider;
+			return (_IIGPDFCtlEvents_Event)Activator.CreateInstance(providerType, container);
 		}
 	}
 }
