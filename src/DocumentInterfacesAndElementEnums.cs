@@ -177,7 +177,7 @@ public enum enumIGPDEType
 // Object: IIGPDFDestination
 [ComImport()]
 [Guid("FA5D8010-9581-4402-B432-966AF0517F4C")]
-[TypeLibType((short)4160)]
+[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 public interface IIGPDFDestination
 {
 	[MethodImplAttribute(MethodImplOptions.InternalCall)]
@@ -239,7 +239,7 @@ public enum enumIGPDFBookmarkFlags
 // Object: IIGPDFStream
 [ComImport()]
 [Guid("D9AE1E0C-C180-4409-B3B8-D969B974BE54")]
-[TypeLibType((short)4160)]
+[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 public interface IIGPDFStream : GearCORELib.IIGObject
 {
 	[MethodImplAttribute(MethodImplOptions.InternalCall)]
@@ -264,7 +264,7 @@ public interface IIGPDFStream : GearCORELib.IIGObject
 // Object: IIGPDFPage
 [ComImport()]
 [Guid("AB0548A3-01B3-439C-AC76-9F2837485123")]
-[TypeLibType((short)4160)]
+[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 public interface IIGPDFPage
 {
 	[MethodImplAttribute(MethodImplOptions.InternalCall)]
@@ -284,7 +284,7 @@ public interface IIGPDFPage
 // Object: IIGPDFSysFont
 [ComImport()]
 [Guid("13A19DAF-F914-423A-B2D7-F64255350924")]
-[TypeLibType((short)4160)]
+[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 public interface IIGPDFSysFont
 {
 	[MethodImplAttribute(MethodImplOptions.InternalCall)]
@@ -329,7 +329,7 @@ public interface IIGPDFSysFont
 // Object: IIGPDFWord
 [ComImport()]
 [Guid("40128EAD-1F32-4AE9-941C-C21BB53D434F")]
-[TypeLibType((short)4160)]
+[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 public interface IIGPDFWord
 {
 	[MethodImplAttribute(MethodImplOptions.InternalCall)]
@@ -351,7 +351,7 @@ public interface IIGPDFWord
 // Object: IIGPDFWordFinder
 [ComImport()]
 [Guid("D61487D4-9E1D-4492-8B82-8DA40F07CECA")]
-[TypeLibType((short)4160)]
+[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 public interface IIGPDFWordFinder
 {
 	[MethodImplAttribute(MethodImplOptions.InternalCall)]
@@ -371,7 +371,7 @@ public interface IIGPDFWordFinder
 // Object: IIGPDFDoc
 [ComImport()]
 [Guid("ABBA36B0-0A60-45B2-8690-952AA18A684F")]
-[TypeLibType((short)4160)]
+[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 public interface IIGPDFDoc
 {
 	[MethodImplAttribute(MethodImplOptions.InternalCall)]
@@ -466,7 +466,7 @@ public interface IIGPDFDoc
 
 [ComImport()]
 [Guid("255F68E9-E02E-178D-A0DF-26575AD0033F")]
-[TypeLibType((short)4160)]
+[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 public interface IIGPDFLayer
 {
 	[MethodImplAttribute(MethodImplOptions.InternalCall)]
@@ -491,8 +491,8 @@ public interface IIGPDFLayer
 // Object: _IIGPDFCtlEvents
 [ComImport()]
 [Guid("40B78FFF-31FB-435B-8F52-B29155B3E82C")]
-[TypeLibType((short)4096)]
-[InterfaceType((short)2)]
+[TypeLibType(TypeLibTypeFlags.FDispatchable)]
+[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 public interface _IIGPDFCtlEvents
 {
 	[MethodImplAttribute(MethodImplOptions.InternalCall)]

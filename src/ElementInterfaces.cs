@@ -10,7 +10,7 @@ namespace GearPDFLib
     ///</summary>
     [ComImportAttribute()]
     [GuidAttribute("37c88665-04f4-4724-afa1-1796bef9509d")]
-    [TypeLibTypeAttribute(((System.Int16)(4160)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IIGPDEContainer : GearPDFLib.IIGPDEElement {
         
         #region IGPDEContainer Methods
@@ -126,7 +126,7 @@ namespace GearPDFLib
     ///</summary>
     [ComImportAttribute()]
     [GuidAttribute("1e532836-5586-4c7c-ae34-5783843a2aa2")]
-    [TypeLibTypeAttribute(((System.Int16)(4160)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IIGPDEContent : GearPDFLib.IIGPDEObject {
         
         #region IGPDEContent Methods
@@ -171,7 +171,7 @@ namespace GearPDFLib
     ///</summary>
     [ComImportAttribute()]
     [GuidAttribute("9ed1ad38-f398-4832-a13b-3c4b55d71170")]
-    [TypeLibTypeAttribute(((System.Int16)(4160)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IIGPDEElement : GearPDFLib.IIGPDEObject {
         
         #region IGPDEElement Methods
@@ -248,7 +248,7 @@ namespace GearPDFLib
     ///</summary>
     [ComImportAttribute()]
     [GuidAttribute("6ca4224a-1ce4-4699-84ec-e5ef7c74ae4d")]
-    [TypeLibTypeAttribute(((System.Int16)(4160)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IIGPDEFilterArray : GearCORELib.IIGObject {
         
         #region IGPDEFilterArray Methods
@@ -266,7 +266,7 @@ namespace GearPDFLib
     ///</summary>
     [ComImportAttribute()]
     [GuidAttribute("ff8e62e2-8dae-4139-9e83-ccecf7054a5c")]
-    [TypeLibTypeAttribute(((System.Int16)(4160)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IIGPDEFont : GearPDFLib.IIGPDEObject {
         
         #region IGPDEFont Methods
@@ -380,7 +380,7 @@ namespace GearPDFLib
     ///</summary>
     [ComImportAttribute()]
     [GuidAttribute("2ba94efe-429d-4e9d-abd8-7dbb20cd2ae6")]
-    [TypeLibTypeAttribute(((System.Int16)(4160)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IIGPDEForm : GearPDFLib.IIGPDEElement {
         
         #region IGPDEForm Methods
@@ -490,7 +490,7 @@ namespace GearPDFLib
     ///</summary>
     [ComImportAttribute()]
     [GuidAttribute("cbb3242f-a4b6-4a9d-b678-695fd397c814")]
-    [TypeLibTypeAttribute(((System.Int16)(4160)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IIGPDEGroup : GearPDFLib.IIGPDEElement {
         
         #region IGPDEGroup Methods

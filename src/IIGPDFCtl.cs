@@ -3,7 +3,7 @@ namespace GearPDFLib
 	using System.Runtime.CompilerServices;
 	using System.Runtime.InteropServices;
 
-	[ComImport, Guid("2179B831-998A-4084-82C3-B80907BDB61B"), TypeLibType((short)4160)]
+	[ComImport, Guid("2179B831-998A-4084-82C3-B80907BDB61B"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IIGPDFCtl
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]

@@ -4,7 +4,7 @@ namespace GearPDFLib
 	using System.Runtime.InteropServices;
 
 	[ComEventInterface(typeof(_IIGPDFCtlEvents), typeof(_IIGPDFCtlEvents_EventProvider))]
-	[TypeLibType((short)16)]
+	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	[ComVisible(false)]
 	public interface _IIGPDFCtlEvents_Event
 	{

@@ -370,8 +370,8 @@ namespace GearPDFLib
 	}
 
 	[Guid("10CA07AA-90F2-4200-9380-C7FCD913BC27")]
-	[TypeLibType((System.Int16)(2))]
-	[ClassInterface((System.Int16)(0))]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
+	[ClassInterface(ClassInterfaceType.None)]
 	[ComImport]
 	public class IGPDEClipClass : GearPDFLib.IIGPDEClip, GearPDFLib.IGPDEClip
 	{
@@ -440,8 +440,8 @@ namespace GearPDFLib
 	}
 
 	[Guid("1D1C7BEE-FC64-4A2D-8ECE-14B53E275A80")]
-	[TypeLibType((System.Int16)(2))]
-	[ClassInterface((System.Int16)(0))]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
+	[ClassInterface(ClassInterfaceType.None)]
 	[ComImport]
 	public class IGPDEColorSpaceClass : GearPDFLib.IIGPDEColorSpace, GearPDFLib.IGPDEColorSpace
 	{
@@ -462,8 +462,8 @@ namespace GearPDFLib
 	}
 
 	[Guid("EB449F1F-934D-436A-937A-7FCAB44C568F")]
-	[TypeLibType((System.Int16)(2))]
-	[ClassInterface((System.Int16)(0))]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
+	[ClassInterface(ClassInterfaceType.None)]
 	[ComImport]
 	public class IGPDEContainerClass : GearPDFLib.IIGPDEContainer, GearPDFLib.IGPDEContainer
 	{
@@ -541,8 +541,8 @@ namespace GearPDFLib
 	}
 
 	[Guid("E9570C32-1175-44BD-81C9-0C74B5618B55")]
-	[TypeLibType((System.Int16)(2))]
-	[ClassInterface((System.Int16)(0))]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
+	[ClassInterface(ClassInterfaceType.None)]
 	[ComImport]
 	public class IGPDEContentClass : GearPDFLib.IIGPDEContent, GearPDFLib.IGPDEContent
 	{
@@ -571,8 +571,8 @@ namespace GearPDFLib
 	}
 
 	[Guid("BBAE752D-1385-4F93-A9F0-D1F2FA5061E0")]
-	[TypeLibType((System.Int16)(2))]
-	[ClassInterface((System.Int16)(0))]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
+	[ClassInterface(ClassInterfaceType.None)]
 	[ComImport]
 	public class IGPDEFilterArrayClass : GearPDFLib.IIGPDEFilterArray, GearPDFLib.IGPDEFilterArray
 	{

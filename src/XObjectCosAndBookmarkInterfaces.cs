@@ -3,7 +3,7 @@
 namespace GearPDFLib {
     
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("64A1F863-BE84-4883-8322-8A39C9935469")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IIGPDEXGroup : IIGPDEElement {
@@ -63,7 +63,7 @@ namespace GearPDFLib {
         void SetColorSpace([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] IGPDEColorSpace ColorSpace);
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("557D2387-D5A5-44FB-86D0-33BAA5D55835")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IIGPDEXObject : IIGPDEElement {
@@ -114,7 +114,7 @@ namespace GearPDFLib {
         IIGPDEElement Clone([System.Runtime.InteropServices.InAttribute()] enumIGPDEElementCopyFlags Flags);
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("9FEFB0EC-E191-4427-9A58-1BA883934B46")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IIGPDFAction {
@@ -140,7 +140,7 @@ namespace GearPDFLib {
         IGPDFAtom GetType();
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("9903495F-2999-4E39-96A6-D9D88584E2E9")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IIGPDFAtomArray : GearCORELib.IIGObject {
@@ -154,7 +154,7 @@ namespace GearPDFLib {
         int GetPtr();
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("FFEA04FA-9F43-4F5A-8D0C-D625627EC402")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IIGPDFBasArray : IIGPDFBasObj {
@@ -193,7 +193,7 @@ namespace GearPDFLib {
         void RemoveNth(int Index);
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("AC4D9C7B-6F20-42AE-A0BB-D9C901398F3E")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IIGPDFBasDict : IIGPDFBasObj {
@@ -232,7 +232,7 @@ namespace GearPDFLib {
         void Remove([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] IGPDFAtom Key);
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("3CD6712F-CA01-4478-9D00-3391A2CC1D55")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IIGPDFBasName : IIGPDFBasObj {
@@ -242,7 +242,7 @@ namespace GearPDFLib {
         void GetValue([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ref IGPDFAtom ppPDFAtom);
     }
     
-    [System.Runtime.InteropServices.TypeLibType((short)4160)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.Guid("CE2B6AC9-23D9-4B88-A7FD-6E7BF684E755")]
     [System.Runtime.InteropServices.ComImport]
     public interface IIGPDFBookmark {
