@@ -17,33 +17,33 @@ namespace GearPDFLib
 		public GearPDFLib._IIGPDFCtlEvents_AuthorizationEventHandler m_AuthorizationDelegate;
 		public int m_dwCookie;
 
-		public void StreamRead(GearPDFLib.IGPDFStreamReadEventParams a)
+		public void StreamRead(GearPDFLib.IGPDFStreamReadEventParams Params)
 		{
-			if (m_StreamReadDelegate != null) m_StreamReadDelegate(a);
+			if (m_StreamReadDelegate != null) m_StreamReadDelegate(Params);
 			return ;
 		}
 
-		public void StreamWrite(GearPDFLib.IGPDFStreamWriteEventParams a)
+		public void StreamWrite(GearPDFLib.IGPDFStreamWriteEventParams Params)
 		{
-			if (m_StreamWriteDelegate != null) m_StreamWriteDelegate(a);
+			if (m_StreamWriteDelegate != null) m_StreamWriteDelegate(Params);
 			return ;
 		}
 
-		public void ClipEnumerate(GearPDFLib.IGPDFClipEnumerateEventParams a)
+		public void ClipEnumerate(GearPDFLib.IGPDFClipEnumerateEventParams Params)
 		{
-			if (m_ClipEnumerateDelegate != null) m_ClipEnumerateDelegate(a);
+			if (m_ClipEnumerateDelegate != null) m_ClipEnumerateDelegate(Params);
 			return ;
 		}
 
-		public void SysFontEnumerate(GearPDFLib.IGPDFSysFontEnumerateEventParams a)
+		public void SysFontEnumerate(GearPDFLib.IGPDFSysFontEnumerateEventParams Params)
 		{
-			if (m_SysFontEnumerateDelegate != null) m_SysFontEnumerateDelegate(a);
+			if (m_SysFontEnumerateDelegate != null) m_SysFontEnumerateDelegate(Params);
 			return ;
 		}
 
-		public void Authorization(GearPDFLib.IGPDFAuthEventParams a)
+		public void Authorization(GearPDFLib.IGPDFAuthEventParams Params)
 		{
-			if (m_AuthorizationDelegate != null) m_AuthorizationDelegate(a);
+			if (m_AuthorizationDelegate != null) m_AuthorizationDelegate(Params);
 			return ;
 		}
 
@@ -68,9 +68,9 @@ namespace GearPDFLib
 		private void Init()
 		{
 			IConnectionPoint connectionPoint = null;
-			Guid eventsGuid = new Guid(new byte[]{0xff, 0x8f, 0xb7, 0x40, 0xfb, 0x31, 0x5b, 0x43, 0x8f, 0x52, 0xb2, 0x91, 0x55, 0xb3, 0xe8, 0x2c});
+			Guid eventsGuid = typeof(_IIGPDFCtlEvents).GUID;
 			m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out connectionPoint);
-			m_ConnectionPoint = (IConnectionPoint)connectionPoint;
+			m_ConnectionPoint = connectionPoint;
 			m_aEventSinkHelpers = new ArrayList();
 			return ;
 		}
