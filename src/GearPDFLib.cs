@@ -75,8 +75,8 @@ namespace GearPDFLib
         IG_PDF_FIXED_TEN = 0xA0000,
         IG_PDF_FIXED_MAX = 0x7FFFFFFF,
         IG_PDF_FIXED_MIN = unchecked((int)0x80000000),
-        IG_PDF_FIXED_NEGATIVE_INFINITY = 0x7FFFFFFF,
-        IG_PDF_FIXED_POSITIVE_INFINITY = unchecked((int)0x80000000),
+        IG_PDF_FIXED_NEGATIVE_INFINITY = unchecked((int)0x80000000),
+        IG_PDF_FIXED_POSITIVE_INFINITY = 0x7FFFFFFF,
     }
 
     /// <summary>
